@@ -1,6 +1,8 @@
 MCS = mcs -sdk:4.8 -r:System.Windows.Forms.dll -r:System.Drawing.dll
 
-test: bin/CSharpInJava.dll
+all: bin/FrameWindow.exe
+
+test: all
 
 bin/ObjectOrientedJNI.dll: stubs/ObjectOrientedJNI.cs
 	mkdir -p bin
@@ -9,4 +11,7 @@ bin/ObjectOrientedJNI.dll: stubs/ObjectOrientedJNI.cs
 bin/CSharpInJava.dll: src/*.cs bin/ObjectOrientedJNI.dll
 	$(MCS) -t:library -out:$@ -r:bin/ObjectOrientedJNI.dll src/*.cs
 
-.PHONY: test
+bin/FrameWindow.exe: stubs/FrameWindow.cs bin/CSharpInJava.dll
+	$(MCS) -t:winexe -out:$@ -r:bin/CSharpInJava.dll $<
+
+.PHONY: all test
