@@ -2,7 +2,8 @@ MCS = mcs -sdk:4.8 -r:System.Windows.Forms.dll -r:System.Drawing.dll
 
 all: bin/FrameWindow.exe
 
-test: all
+test: bin/Tests.exe
+	xvfb-run -a mono bin/Tests.exe
 
 bin/ObjectOrientedJNI.dll: stubs/ObjectOrientedJNI.cs
 	mkdir -p bin
@@ -13,5 +14,8 @@ bin/CSharpInJava.dll: src/*.cs bin/ObjectOrientedJNI.dll
 
 bin/FrameWindow.exe: stubs/FrameWindow.cs bin/CSharpInJava.dll
 	$(MCS) -t:winexe -out:$@ -r:bin/CSharpInJava.dll $<
+
+bin/Tests.exe: tests/Tests.cs bin/FrameWindow.exe
+	$(MCS) -out:$@ -r:bin/FrameWindow.exe -r:bin/CSharpInJava.dll -r:bin/ObjectOrientedJNI.dll $<
 
 .PHONY: all test
