@@ -9,7 +9,15 @@ public class Tests
 
 	private static void check(string name, bool ok)
 	{
-		if (ok) passed++; else { failed++; Console.WriteLine("FAIL: " + name); }
+		if (ok)
+		{
+			passed++;
+		}
+		else
+		{
+			failed++;
+			Console.WriteLine("FAIL: " + name);
+		}
 	}
 
 	private static MyEmbeddedFrame show(FrameWindow window)
@@ -38,7 +46,13 @@ public class Tests
 		{
 			foreach (Form form in Application.OpenForms)
 			{
-				if (!(form is FrameWindow)) { caption = form.Text; timer.Stop(); form.Close(); break; }
+				if (!(form is FrameWindow))
+				{
+					caption = form.Text;
+					timer.Stop();
+					form.Close();
+					break;
+				}
 			}
 		};
 		timer.Start();
